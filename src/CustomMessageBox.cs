@@ -33,7 +33,8 @@ public partial class CustomMessageBox : DarkForm
 
     public static void Show(string message, string title, DarkMessageBoxIcon icon, List<CustomButton> buttons)
     {
-        new CustomMessageBox(message, title, icon,buttons).ShowDialog();
+        using var messageBox = new CustomMessageBox(message, title, icon,buttons);
+        messageBox.ShowDialog();
     }
 
     private void HeaderEl_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
