@@ -36,7 +36,7 @@ namespace CsrForm
             this.HeaderEl = new DarkUI.Controls.DarkLabel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.button1 = new System.Windows.Forms.Button();
-            this.createFilesBtnEl = new DarkUI.Controls.DarkButton();
+            this.okBtnEl = new DarkUI.Controls.DarkButton();
             this.panel1.SuspendLayout();
             this.panel3.SuspendLayout();
             this.panel2.SuspendLayout();
@@ -111,7 +111,7 @@ namespace CsrForm
             // panel2
             // 
             this.panel2.Controls.Add(this.button1);
-            this.panel2.Controls.Add(this.createFilesBtnEl);
+            this.panel2.Controls.Add(this.okBtnEl);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel2.Location = new System.Drawing.Point(0, 184);
             this.panel2.Name = "panel2";
@@ -132,17 +132,17 @@ namespace CsrForm
             this.button1.UseVisualStyleBackColor = false;
             this.button1.Visible = false;
             // 
-            // createFilesBtnEl
+            // okBtnEl
             // 
-            this.createFilesBtnEl.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.createFilesBtnEl.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.createFilesBtnEl.Location = new System.Drawing.Point(10, 9);
-            this.createFilesBtnEl.Name = "createFilesBtnEl";
-            this.createFilesBtnEl.Padding = new System.Windows.Forms.Padding(5);
-            this.createFilesBtnEl.Size = new System.Drawing.Size(86, 33);
-            this.createFilesBtnEl.TabIndex = 15;
-            this.createFilesBtnEl.Text = "باشه";
-            this.createFilesBtnEl.Click += new System.EventHandler(this.createFilesBtnEl_Click);
+            this.okBtnEl.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.okBtnEl.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.okBtnEl.Location = new System.Drawing.Point(10, 9);
+            this.okBtnEl.Name = "okBtnEl";
+            this.okBtnEl.Padding = new System.Windows.Forms.Padding(5);
+            this.okBtnEl.Size = new System.Drawing.Size(86, 33);
+            this.okBtnEl.TabIndex = 15;
+            this.okBtnEl.Text = "باشه";
+            this.okBtnEl.Click += new System.EventHandler(this.okBtnEl_Click);
             // 
             // CustomMessageBox
             // 
@@ -174,6 +174,6 @@ namespace CsrForm
         private DarkUI.Controls.DarkLabel HeaderEl;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Button button1;
-        private DarkUI.Controls.DarkButton createFilesBtnEl;
+        private DarkUI.Controls.DarkButton okBtnEl;
     }
 }

@@ -66,7 +66,7 @@ public partial class CustomMessageBox : DarkForm
         Close();
     }
 
-    private void createFilesBtnEl_Click(object sender, EventArgs e)
+    private void okBtnEl_Click(object sender, EventArgs e)
     {
         DialogResult = System.Windows.Forms.DialogResult.OK;
         Close();

@@ -26,7 +26,7 @@ public class CustomMessageBoxTests
     }
 
     [Theory]
-    [InlineData("createFilesBtnEl", DialogResult.OK)]
+    [InlineData("okBtnEl", DialogResult.OK)]
     [InlineData("closeEl", DialogResult.Cancel)]
     public void ButtonsCloseTheDialogWithTheirAnswer(string button, DialogResult expected)
     {
